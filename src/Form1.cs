@@ -13,15 +13,13 @@ public partial class Form1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set {
             EventHandler handler = Button1_Click;
-            Button _Button1Old = _Button1;
-            if (_Button1Old != null) {
-                _Button1Old.Click -= handler;
+            if (_Button1 != null) {
+                _Button1.Click -= handler;
             }
 
             _Button1 = value;
-            Button _Button1New = _Button1;
-            if (_Button1New != null) {
-                _Button1New.Click += handler;
+            if (_Button1 != null) {
+                _Button1.Click += handler;
             }
         }
     }
